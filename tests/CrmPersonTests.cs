@@ -19,7 +19,7 @@ namespace CrmEarlyBound.Tests
 				.Select(p => (p, p.GetCustomAttribute<AttributeLogicalNameAttribute>().LogicalName));
 		}
 
-		// J1: each property reads and writes its own logical attribute.
+		// Each property reads and writes its own logical attribute.
 		[Fact]
 		public void EachPropertyReadsAndWritesItsOwnAttribute()
 		{
@@ -36,7 +36,7 @@ namespace CrmEarlyBound.Tests
 				else if (type == typeof(long)) value = 42L;
 				else if (type == typeof(EntityReference)) value = new EntityReference("systemuser", Guid.NewGuid());
 				else if (type == typeof(OptionSetValue)) value = new OptionSetValue(2);
-				else continue; // statecode: J5
+				else continue; // statecode: its own test below
 
 				if (property.CanWrite)
 				{
@@ -51,7 +51,7 @@ namespace CrmEarlyBound.Tests
 			}
 		}
 
-		// J2: every setter raises PropertyChanging, then PropertyChanged, with the property's name.
+		// Every setter raises PropertyChanging, then PropertyChanged, with the property's name.
 		[Fact]
 		public void EverySetterRaisesChangingThenChangedWithItsName()
 		{
@@ -68,7 +68,7 @@ namespace CrmEarlyBound.Tests
 			}
 		}
 
-		// J3: a new person is a crme_person; Id and crme_personId stay in step.
+		// A new person is a crme_person; Id and crme_personId stay in step.
 		[Fact]
 		public void IdAndPersonIdStayInStep()
 		{
@@ -88,7 +88,7 @@ namespace CrmEarlyBound.Tests
 			Assert.Equal(Guid.Empty, person.Id);
 		}
 
-		// J4: building from an anonymous object.
+		// Building from an anonymous object.
 		[Fact]
 		public void BuildsFromAnAnonymousObject()
 		{
@@ -120,7 +120,7 @@ namespace CrmEarlyBound.Tests
 			Assert.False(notAnEnum.Contains("label"));
 		}
 
-		// J5: statecode as crme_personState, statuscode as OptionSetValue.
+		// The statecode as crme_personState, statuscode as OptionSetValue.
 		[Fact]
 		public void ReadsRecordState()
 		{
@@ -133,7 +133,7 @@ namespace CrmEarlyBound.Tests
 			Assert.Equal(1, person.statuscode.Value);
 		}
 
-		// J6: a late-bound SDK entity turned into a crme_person.
+		// A late-bound SDK entity turned into a crme_person.
 		[Fact]
 		public void TurnsLateBoundEntityIntoPerson()
 		{
@@ -149,7 +149,7 @@ namespace CrmEarlyBound.Tests
 			Assert.Equal(crme_personState.Inactive, person.statecode);
 		}
 
-		// J7: through DataContractSerializer and back.
+		// Through DataContractSerializer and back.
 		[Fact]
 		public void KeepsFieldsAndIdThroughDataContractSerializer()
 		{
